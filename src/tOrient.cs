@@ -7,7 +7,7 @@ namespace TransferLibrary
     {
         private decimal primDuzenle(string deger)
         {
-            decimal primDouble;
+            decimal prim;
 
             // Exponent notation is not allowed, so text like 1E3 fails to parse and gives zero.
             System.Globalization.NumberStyles styles = System.Globalization.NumberStyles.AllowLeadingWhite |
@@ -18,10 +18,10 @@ namespace TransferLibrary
             //Orient tarafına "," gönderilmesi orient tarafından engellenmektedir. "." ile gönderilmelidir.
             System.Globalization.CultureInfo provider = System.Globalization.CultureInfo.CreateSpecificCulture(dz.ctf(-578969461));
 
-            // On null, empty or unparsable text, TryParse sets primDouble to zero, so a bad amount
+            // On null, empty or unparsable text, TryParse sets prim to zero, so a bad amount
             // returns 0 instead of throwing.
-            decimal.TryParse(deger, styles, provider, out primDouble);
-            return primDouble;
+            decimal.TryParse(deger, styles, provider, out prim);
+            return prim;
         }
     }
 }
